@@ -11,22 +11,12 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using AngleSharp;
 using AngleSharp.Dom;
-using AngleSharp.Dom.Html;
+using AngleSharp.Html.Dom;
 
 public partial class admin_systemsettings_default : CommonAdminPageClass
 {
     private static long LastFileId;
     private DbManager DbMngr;
-    public string PageTitle;
-
-    protected void Page_Load(object sender, EventArgs e)
-    {
-        if ((!Page.IsPostBack))
-        {
-            LoadData();
-        }
-        SetDropDowenListBackColor();
-    }
 
     private void LoadData()
     {
@@ -54,7 +44,7 @@ public partial class admin_systemsettings_default : CommonAdminPageClass
                     FileExists = File.Exists(Request.PhysicalApplicationPath + "Images\\SiteSettings\\" + Convert.ToString(HiddenDialogLogoFileName.Text));
                     if ((HiddenDialogLogoFileName.Text != string.Empty & FileExists == true))
                     {
-                        DialogLogoImageControl.ImageUrl = "..\\..\\..\\Images\\SiteSettings\\" + Convert.ToString(HiddenDialogLogoFileName.Text).Substring(0, Convert.ToString(HiddenDialogLogoFileName.Text).Length - 4) + ".png?v=" + System.Guid.NewGuid().ToString();
+                        DialogLogo.Src = "..\\..\\..\\Images\\SiteSettings\\" + Convert.ToString(HiddenDialogLogoFileName.Text).Substring(0, Convert.ToString(HiddenDialogLogoFileName.Text).Length - 4) + ".png?v=" + System.Guid.NewGuid().ToString();
                         UpdatePanel2.Update();
                     }
 
@@ -62,7 +52,7 @@ public partial class admin_systemsettings_default : CommonAdminPageClass
                     FileExists = File.Exists(Request.PhysicalApplicationPath + "Images\\SiteSettings\\" + Convert.ToString(HiddenMobileLogoFileName.Text));
                     if ((HiddenMobileLogoFileName.Text != string.Empty & FileExists == true))
                     {
-                        MobileLogoImageControl.ImageUrl = "..\\..\\..\\Images\\SiteSettings\\" + Convert.ToString(HiddenMobileLogoFileName.Text).Substring(0, Convert.ToString(HiddenMobileLogoFileName.Text).Length - 4) + ".png?v=" + System.Guid.NewGuid().ToString();
+                        MobileLogo.Src = "..\\..\\..\\Images\\SiteSettings\\" + Convert.ToString(HiddenMobileLogoFileName.Text).Substring(0, Convert.ToString(HiddenMobileLogoFileName.Text).Length - 4) + ".png?v=" + System.Guid.NewGuid().ToString();
                         UpdatePanel3.Update();
                     }
 
@@ -190,15 +180,15 @@ public partial class admin_systemsettings_default : CommonAdminPageClass
         {
             if (Page.IsValid)
             {
-                string FilePath = "..\\SystemSettings\\SystemSettings.xml";
+                string FilePath = "..\\..\\SystemSettings\\SystemSettings.xml";
                 string SitePath = MapPath(FilePath);
                 var MyDs = new DataSet();
                 MyDs.ReadXml(SitePath);
                 if ((MyDs != null & Convert.ToInt32(MyDs.Tables.Count) > 0))
                 {
-                    ModifyFileUpload(FileUpload1, HiddenTitleLogoFileName.Text, "TitleLogoFileName");
-                    ModifyFileUpload(FileUpload2, HiddenDialogLogoFileName.Text, "DialogLogoFileName");
-                    ModifyFileUpload(FileUpload3, HiddenMobileLogoFileName.Text, "MobileLogoFileName");
+                    ModifyFileUpload(AsyncUpload1, HiddenTitleLogoFileName.Text, "TitleLogoFileName");
+                    ModifyFileUpload(AsyncUpload2, HiddenDialogLogoFileName.Text, "DialogLogoFileName");
+                    ModifyFileUpload(AsyncUpload3, HiddenMobileLogoFileName.Text, "MobileLogoFileName");
 
                     ModifyElement(ref MyDs, 0, "Images", "TitleLogoFileName", HiddenTitleLogoFileName.Text);
                     ModifyElement(ref MyDs, 0, "Images", "DialogLogoFileName", HiddenDialogLogoFileName.Text);
@@ -278,8 +268,8 @@ public partial class admin_systemsettings_default : CommonAdminPageClass
                     ModifyElement(ref MyDs, 0, "Jumbo", "PlaceBetVariance", txtPlaceBetVariance.Text);
                     ModifyElement(ref MyDs, 0, "Jumbo", "SportsMarketOddsStyle", txtSportsMarketOddsStyle.Text);
 
-                    AngleSharp.Parser.Html.HtmlParser pp = new AngleSharp.Parser.Html.HtmlParser();
-                    IHtmlDocument HTML = pp.Parse(HTMLEditor.Content);
+                    AngleSharp.Html.Parser.HtmlParser pp = new AngleSharp.Html.Parser.HtmlParser();
+                    IHtmlDocument HTML = pp.ParseDocument(HTMLEditor.Content);
                     string cleanedHTML = HTMLModifier.Modify(HTML).Replace("&gt;", ">").Replace("&lt;", "<");
                     ModifyElement(ref MyDs, 0, "Jumbo", "JumboAnnouncement", cleanedHTML);
 
@@ -325,11 +315,11 @@ public partial class admin_systemsettings_default : CommonAdminPageClass
                 long FileId = Math.Max(DateTime.Now.Ticks, Interlocked.Increment(ref LastFileId));
                 Interlocked.Exchange(ref LastFileId, FileId);
                 strServerFileName = FileId + Path.GetExtension(objFileUpload.FileName);
-                strSavePath = Server.MapPath("~/Images/SiteSettings") + "\\" + strServerFileName;
+                strSavePath = Path.Combine(Server.MapPath("~/Images/SiteSettings"), strServerFileName);
                 objFileUpload.SaveAs(strSavePath);
 
                 string FileName = Path.GetFileNameWithoutExtension(strServerFileName);
-                string PNGPath = Server.MapPath("~/Images/SiteSettings") + "\\" + FileName + ".png";
+                string PNGPath = Path.Combine(Server.MapPath("~/Images/SiteSettings"), FileName + ".png");
                 if (!string.Equals(strSavePath, PNGPath, StringComparison.OrdinalIgnoreCase))
                 {
                     using (System.Drawing.Bitmap bm = new System.Drawing.Bitmap(strSavePath))

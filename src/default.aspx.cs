@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 using System.Web.Security;
 using System.Collections.Generic;
 
-public partial class admin_systemsettings_default : MibPage
+public partial class admin_systemsettings_default : CommonAdminPageClass
 {
     BusinessLogic BLL = new BusinessLogic();
     BusinessLogicBase BLLBase = new BusinessLogicBase();
@@ -17,7 +17,11 @@ public partial class admin_systemsettings_default : MibPage
         // Settings are read only on the first request, so values posted back by the form are not
         // overwritten.
         if (!Page.IsPostBack)
+        {
             ReadEnterAlertSettings();
+            LoadData();
+        }
+        SetDropDowenListBackColor();
     }
 
     [System.Web.Services.WebMethod(EnableSession = true)]
@@ -65,6 +69,11 @@ public partial class admin_systemsettings_default : MibPage
 
     private void ReadEnterAlertSettings()
     {
+        SystemSettingsInfo SS = SystemSettingsUtility.GetSystemSettingsInfo();
+        FailedLoginAttemptsAlert.SelectedValue = SS.FailedLoginAttemptsAlert;
+        FailedLoginThresholdCount.Text = SS.FailedLoginThresholdCount;
+        CheckForNewUpdates.SelectedValue = SS.CheckForNewUpdates;
+        ShowNewBuildsTo.SelectedValue = SS.ShowNewBuildsTo;
     }
 
     #endregion

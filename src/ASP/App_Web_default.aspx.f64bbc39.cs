@@ -9,7 +9,7 @@ using System.Web.UI.WebControls;
 using System.Diagnostics;
 
 namespace ASP {
-    public partial class admin_systemsettings_default_aspx : global::admin_systemsettings_default {
+    public partial class admin_systemsettings_default_aspx : global::admin_systemsettings_default, global::System.Web.SessionState.IRequiresSessionState {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadComboBox __BuildControlBackgroundColorPalette() {
@@ -747,6 +747,790 @@ namespace ASP {
                     80, 
                     true});
             return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control346() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("<div style=\"padding: 10px;\"><br /><strong>Show the build number to all users:</strong><br />");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control348() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control349() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control347(global::System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control348();
+            __ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control349();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlShowBuilNoToAllUsers() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.ShowBuilNoToAllUsers = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ShowBuilNoToAllUsers";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control347(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control350() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("<br /><br /><strong>Page Title:</strong><br />");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlPageTitle() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.PageTitle = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PageTitle";
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(400D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control351() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("<br /><br /><strong>Header Column Padding:</strong><br />");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlHeaderColumnPadding() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.HeaderColumnPadding = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "HeaderColumnPadding";
+            @__ctrl.MaxLength = 4;
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(30D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control352() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("<br /><br /><strong>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlTitleLabel() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.TitleLabel = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "TitleLabel";
+            @__ctrl.Text = "Title Logo:";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control354() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("</strong><br />");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlLogoBaseColorDiv() {
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.LogoBaseColorDiv = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "LogoBaseColorDiv";
+            global::System.Web.UI.UpdatePanel @__ctrl1;
+            @__ctrl1 = this.__BuildControlUpdatePanel1();
+            global::System.Web.UI.UpdatePanel @__ctrl2;
+            @__ctrl2 = this.__BuildControlUpdatePanel2();
+            global::System.Web.UI.UpdatePanel @__ctrl3;
+            @__ctrl3 = this.__BuildControlUpdatePanel3();
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(@__ctrl3);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.UpdatePanel __BuildControlUpdatePanel1() {
+            global::System.Web.UI.UpdatePanel @__ctrl;
+            @__ctrl = new global::System.Web.UI.UpdatePanel();
+            this.UpdatePanel1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "UpdatePanel1";
+            @__ctrl.UpdateMode = global::System.Web.UI.UpdatePanelUpdateMode.Conditional;
+            global::System.Web.UI.WebControls.Image @__ctrl1;
+            @__ctrl1 = this.__BuildControlTitleLogoImageControl();
+            global::System.Web.UI.WebControls.TextBox @__ctrl2;
+            @__ctrl2 = this.__BuildControlHiddenTitleLogoFileName();
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl.ContentTemplateContainer));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(@__ctrl2);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.UpdatePanel __BuildControlUpdatePanel2() {
+            global::System.Web.UI.UpdatePanel @__ctrl;
+            @__ctrl = new global::System.Web.UI.UpdatePanel();
+            this.UpdatePanel2 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "UpdatePanel2";
+            @__ctrl.UpdateMode = global::System.Web.UI.UpdatePanelUpdateMode.Conditional;
+            global::System.Web.UI.WebControls.TextBox @__ctrl1;
+            @__ctrl1 = this.__BuildControlHiddenDialogLogoFileName();
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl.ContentTemplateContainer));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.UpdatePanel __BuildControlUpdatePanel3() {
+            global::System.Web.UI.UpdatePanel @__ctrl;
+            @__ctrl = new global::System.Web.UI.UpdatePanel();
+            this.UpdatePanel3 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "UpdatePanel3";
+            @__ctrl.UpdateMode = global::System.Web.UI.UpdatePanelUpdateMode.Conditional;
+            global::System.Web.UI.WebControls.TextBox @__ctrl1;
+            @__ctrl1 = this.__BuildControlHiddenMobileLogoFileName();
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl.ContentTemplateContainer));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Image __BuildControlTitleLogoImageControl() {
+            global::System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Image();
+            this.TitleLogoImageControl = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "TitleLogoImageControl";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlHiddenTitleLogoFileName() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.HiddenTitleLogoFileName = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "HiddenTitleLogoFileName";
+            @__ctrl.Style["display"] = "none";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlHiddenDialogLogoFileName() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.HiddenDialogLogoFileName = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "HiddenDialogLogoFileName";
+            @__ctrl.Style["display"] = "none";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlHiddenMobileLogoFileName() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.HiddenMobileLogoFileName = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "HiddenMobileLogoFileName";
+            @__ctrl.Style["display"] = "none";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control357() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("<br />");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadButton __BuildControlRestoreLogoButton() {
+            global::Telerik.Web.UI.RadButton @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadButton();
+            this.RestoreLogoButton = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RestoreLogoButton";
+            @__ctrl.Text = "Restore Default Logo";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control358() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("<br /><br /><strong>Upload a new title logo:</strong><br />");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadAsyncUpload __BuildControlAsyncUpload1() {
+            global::Telerik.Web.UI.RadAsyncUpload @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadAsyncUpload();
+            this.AsyncUpload1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AsyncUpload1";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control360() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("<br /><br /><strong>Dialog Title:</strong><br />");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlDialogTitle() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.DialogTitle = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "DialogTitle";
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(400D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control361() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("<br /><br /><strong>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlDialogLabel() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.DialogLabel = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "DialogLabel";
+            @__ctrl.Text = "Dialog Logo:";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control363() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("</strong><br />");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlImage __BuildControlDialogLogo() {
+            global::System.Web.UI.HtmlControls.HtmlImage @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlImage();
+            this.DialogLogo = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "DialogLogo";
+            @__ctrl.Alt = "Dialog Logo";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control364() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("<br />");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadButton __BuildControlRestoreDialogLogoButton() {
+            global::Telerik.Web.UI.RadButton @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadButton();
+            this.RestoreDialogLogoButton = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RestoreDialogLogoButton";
+            @__ctrl.Text = "Restore Default Dialog Logo";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control365() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("<br /><br /><strong>Upload a new dialog logo:</strong><br />");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadAsyncUpload __BuildControlAsyncUpload2() {
+            global::Telerik.Web.UI.RadAsyncUpload @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadAsyncUpload();
+            this.AsyncUpload2 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AsyncUpload2";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control367() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("<br /><br /><strong>Mobile Title:</strong><br />");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlMobileTitle() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.MobileTitle = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "MobileTitle";
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(400D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control368() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("<br /><br /><strong>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlLabel4() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.Label4 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Label4";
+            @__ctrl.Text = "Mobile Logo:";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control370() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("</strong><br />");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlImage __BuildControlMobileLogo() {
+            global::System.Web.UI.HtmlControls.HtmlImage @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlImage();
+            this.MobileLogo = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "MobileLogo";
+            @__ctrl.Alt = "Mobile Logo";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control371() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("<br />");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadButton __BuildControlRestoreMobileLogoButton() {
+            global::Telerik.Web.UI.RadButton @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadButton();
+            this.RestoreMobileLogoButton = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RestoreMobileLogoButton";
+            @__ctrl.Text = "Restore Default Mobile Logo";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control372() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("<br /><br /><strong>Upload a new mobile logo:</strong><br />");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadAsyncUpload __BuildControlAsyncUpload3() {
+            global::Telerik.Web.UI.RadAsyncUpload @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadAsyncUpload();
+            this.AsyncUpload3 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AsyncUpload3";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control374() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("<br /><br /><table><tr><td><fieldset><legend>Colors</legend><table><tr><td style=\"vertical-align: top;\">");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadAjaxPanel __BuildControlBaseColorPalettePanel() {
+            global::Telerik.Web.UI.RadAjaxPanel @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadAjaxPanel();
+            this.BaseColorPalettePanel = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "BaseColorPalettePanel";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control399() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("</td><td style=\"vertical-align: top; width: 30px;\"></td><td style=\"vertical-align: top;\">");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Image __BuildControlImage11() {
+            global::System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Image();
+            this.Image11 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Image11";
+            @__ctrl.ImageUrl = "~/images/red-info-16.png";
+            @__ctrl.ImageAlign = global::System.Web.UI.WebControls.ImageAlign.AbsBottom;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control400() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("</td></tr><tr><td style=\"vertical-align: top;\">");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control401() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("<strong>Page Background Palette:</strong><br />");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control403() {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Light Colors";
+            @__ctrl.Value = "Light";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control404() {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Dark Colors";
+            @__ctrl.Value = "Dark";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control402(global::Telerik.Web.UI.RadComboBoxItemCollection __ctrl) {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control403();
+            __ctrl.Add(@__ctrl1);
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control404();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadPageView __BuildControlEmailOptionsPage() {
+            global::Telerik.Web.UI.RadPageView @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadPageView();
+            this.EmailOptionsPage = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "EmailOptionsPage";
+            global::System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control440();
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl2;
+            @__ctrl2 = this.__BuildControlFailedLoginAttemptsAlert();
+            global::System.Web.UI.LiteralControl @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control444();
+            global::System.Web.UI.WebControls.TextBox @__ctrl4;
+            @__ctrl4 = this.__BuildControlFailedLoginThresholdCount();
+            global::System.Web.UI.LiteralControl @__ctrl5;
+            @__ctrl5 = this.__BuildControl__control445();
+            global::System.Web.UI.LiteralControl @__ctrl6;
+            @__ctrl6 = this.__BuildControl__control446();
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(@__ctrl3);
+            @__parser.AddParsedSubObject(@__ctrl4);
+            @__parser.AddParsedSubObject(@__ctrl5);
+            @__parser.AddParsedSubObject(@__ctrl6);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control446() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("</div><br /><br /></div>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public admin_systemsettings_default_aspx() {
+            ((global::admin_systemsettings_default)(this)).AppRelativeVirtualPath = "~/admin/systemsettings/default.aspx";
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.__BuildControlTree(this);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControlTree(admin_systemsettings_default_aspx @__ctrl) {
+            @__ctrl.Title = "System Settings";
+            global::System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control1();
+            global::System.Web.UI.HtmlControls.HtmlHead @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control2();
+            global::System.Web.UI.LiteralControl @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control4();
+            global::System.Web.UI.HtmlControls.HtmlForm @__ctrl4;
+            @__ctrl4 = this.__BuildControlform1();
+            global::System.Web.UI.LiteralControl @__ctrl5;
+            @__ctrl5 = this.__BuildControl__control9();
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(@__ctrl3);
+            @__parser.AddParsedSubObject(@__ctrl4);
+            @__parser.AddParsedSubObject(@__ctrl5);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("<!DOCTYPE html><html>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlHead __BuildControl__control2() {
+            global::System.Web.UI.HtmlControls.HtmlHead @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlHead("head");
+            @__ctrl.ApplyStyleSheetSkin(this);
+            global::System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control3();
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control3() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\n    <script type=\"text/javascript\">\n        function ShowSaveConfirmationNotification() {\n            document.getElementById('btnClientSaveComfirmationNotification').style.display = 'inline';\n        }\n\n        function mobileAccessClicked() {\n            var disabled = !document.getElementById('MobileAccessEnabled_0').checked;\n            var ids = ['MobileAccessPermissionsDefault_0', 'MobileAccessPermissionsDefault_1', 'MobileAuthenticationMethod'];\n            for (var i = 0; i < ids.length; i++) {\n                document.getElementById(ids[i]).disabled = disabled;\n            }\n        }\n    </script>\n");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control4() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("<body>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+            global::System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlForm();
+            this.form1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "form1";
+            global::System.Web.UI.ScriptManager @__ctrl1;
+            @__ctrl1 = this.__BuildControlScriptManager1();
+            global::System.Web.UI.LiteralControl @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control5();
+            global::System.Web.UI.WebControls.Label @__ctrl3;
+            @__ctrl3 = this.__BuildControllblPageTitle();
+            global::System.Web.UI.LiteralControl @__ctrl4;
+            @__ctrl4 = this.__BuildControl__control6();
+            global::Telerik.Web.UI.RadPageView @__ctrl5;
+            @__ctrl5 = this.__BuildControlBrandingPage();
+            global::System.Web.UI.LiteralControl @__ctrl6;
+            @__ctrl6 = this.__BuildControl__control427();
+            global::Telerik.Web.UI.RadPageView @__ctrl7;
+            @__ctrl7 = this.__BuildControlCheckUpdatesPage();
+            global::System.Web.UI.LiteralControl @__ctrl8;
+            @__ctrl8 = this.__BuildControl__control439();
+            global::Telerik.Web.UI.RadPageView @__ctrl9;
+            @__ctrl9 = this.__BuildControlEmailOptionsPage();
+            global::Telerik.Web.UI.RadPageView @__ctrl10;
+            @__ctrl10 = this.__BuildControlMiscellaneousPage();
+            global::System.Web.UI.LiteralControl @__ctrl11;
+            @__ctrl11 = this.__BuildControl__control599();
+            global::Telerik.Web.UI.RadPageView @__ctrl12;
+            @__ctrl12 = this.__BuildControlMobileAccessPage();
+            global::Telerik.Web.UI.RadPageView @__ctrl13;
+            @__ctrl13 = this.__BuildControlPasswordListsPage();
+            global::Telerik.Web.UI.RadPageView @__ctrl14;
+            @__ctrl14 = this.__BuildControlSiteSettingsPage();
+            global::System.Web.UI.LiteralControl @__ctrl15;
+            @__ctrl15 = this.__BuildControl__control7();
+            global::System.Web.UI.WebControls.Label @__ctrl16;
+            @__ctrl16 = this.__BuildControlbtnClientSaveComfirmationNotification();
+            global::System.Web.UI.LiteralControl @__ctrl17;
+            @__ctrl17 = this.__BuildControl__control8();
+            global::Telerik.Web.UI.RadButton @__ctrl18;
+            @__ctrl18 = this.__BuildControlSaveButton();
+            global::Telerik.Web.UI.RadButton @__ctrl19;
+            @__ctrl19 = this.__BuildControlSaveCloseButton();
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(@__ctrl3);
+            @__parser.AddParsedSubObject(@__ctrl4);
+            @__parser.AddParsedSubObject(@__ctrl5);
+            @__parser.AddParsedSubObject(@__ctrl6);
+            @__parser.AddParsedSubObject(@__ctrl7);
+            @__parser.AddParsedSubObject(@__ctrl8);
+            @__parser.AddParsedSubObject(@__ctrl9);
+            @__parser.AddParsedSubObject(@__ctrl10);
+            @__parser.AddParsedSubObject(@__ctrl11);
+            @__parser.AddParsedSubObject(@__ctrl12);
+            @__parser.AddParsedSubObject(@__ctrl13);
+            @__parser.AddParsedSubObject(@__ctrl14);
+            @__parser.AddParsedSubObject(@__ctrl15);
+            @__parser.AddParsedSubObject(@__ctrl16);
+            @__parser.AddParsedSubObject(@__ctrl17);
+            @__parser.AddParsedSubObject(@__ctrl18);
+            @__parser.AddParsedSubObject(@__ctrl19);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.ScriptManager __BuildControlScriptManager1() {
+            global::System.Web.UI.ScriptManager @__ctrl;
+            @__ctrl = new global::System.Web.UI.ScriptManager();
+            this.ScriptManager1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ScriptManager1";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control5() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("<h2>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllblPageTitle() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lblPageTitle = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lblPageTitle";
+            @__ctrl.Text = "System Settings";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control6() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("</h2>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control7() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("<br />");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlbtnClientSaveComfirmationNotification() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.btnClientSaveComfirmationNotification = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "btnClientSaveComfirmationNotification";
+            @__ctrl.Style["display"] = "none";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control8() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("<br /><br />");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadButton __BuildControlSaveButton() {
+            global::Telerik.Web.UI.RadButton @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadButton();
+            this.SaveButton = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SaveButton";
+            @__ctrl.Text = "Save";
+            @__ctrl.Click += new global::System.EventHandler(this.SaveButton_Click);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadButton __BuildControlSaveCloseButton() {
+            global::Telerik.Web.UI.RadButton @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadButton();
+            this.SaveCloseButton = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SaveCloseButton";
+            @__ctrl.Text = "Save & Close";
+            @__ctrl.Click += new global::System.EventHandler(this.SaveCloseButton_Click);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control9() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("</body></html>");
+            return @__ctrl;
+        }
+        
+        // Records where a control stands in the page's markup, for tooling, while the page's trace is on.
+        private void __PageInspector_SetTraceData(object[] parameters) {
+            if (this.Context.Trace.IsEnabled) {
+                this.Context.Trace.Write("PageInspector", string.Format("{0} at {1}, length {2}", parameters[0].GetType().Name, parameters[2], parameters[3]));
+            }
+        }
+        
+        private void __PageInspector_SetTraceData(object ctrl, object parserPath, int lineNumber, int colNum, bool isInDebugMode) {
+            this.__PageInspector_SetTraceData(new object[] { ctrl, parserPath, lineNumber, colNum, isInDebugMode });
         }
     }
 }

@@ -660,5 +660,713 @@ namespace ASP {
             this.__PageInspector_SetTraceData(@__ctrl, null, 142218, 74, false);
             return @__ctrl;
         }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control527() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("<div style=\"padding: 10px;\"><br /><strong>Locale used for dates and numbers:</strong><br />");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBox __BuildControlLocaleComboBox() {
+            Telerik.Web.UI.RadComboBox @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadComboBox();
+            this.LocaleComboBox = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "LocaleComboBox";
+            @__ctrl.Skin = "Metro";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(225D, System.Web.UI.WebControls.UnitType.Pixel);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control528() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("<br /><br /><strong>Inactivity timeout in minutes:</strong><br />");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlInactivityTimeout() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.InactivityTimeout = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "InactivityTimeout";
+            @__ctrl.MaxLength = 4;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control529() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("<br /><br /><strong>Site URL:</strong><br />");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlSiteURL() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.SiteURL = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SiteURL";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(400D, System.Web.UI.WebControls.UnitType.Pixel);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control530() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("<br /><br /><strong>Force SSL connections to the site:</strong><br />");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control532() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control533() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control531(System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control532();
+            __ctrl.Add(@__ctrl1);
+            System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control533();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlForceSSL() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.ForceSSL = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ForceSSL";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control531(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control534() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("<br /><br /><strong>Show the Recent Activity grid to:</strong><br />");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control536() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Security Administrators";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control537() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "All Users";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control535(System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control536();
+            __ctrl.Add(@__ctrl1);
+            System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control537();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CheckBoxList __BuildControlShowRecentActivityGridTo() {
+            System.Web.UI.WebControls.CheckBoxList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CheckBoxList();
+            this.ShowRecentActivityGridTo = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ShowRecentActivityGridTo";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control535(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control541() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("<br /><br /><strong>Number of tree nodes to animate:</strong><br />");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlNodeAnimationCount() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.NodeAnimationCount = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "NodeAnimationCount";
+            @__ctrl.MaxLength = 4;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control542() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("<br /><br /><strong>Password generator compliance retries:</strong><br />");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlPasswordGenComplianceRetries() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.PasswordGenComplianceRetries = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PasswordGenComplianceRetries";
+            @__ctrl.MaxLength = 4;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control543() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("<br /><br /><strong>Maximum report size:</strong><br />");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control545() {
+            Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "5 MB";
+            @__ctrl.Value = "5";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control546() {
+            Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "10 MB";
+            @__ctrl.Value = "10";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control544(Telerik.Web.UI.RadComboBoxItemCollection __ctrl) {
+            Telerik.Web.UI.RadComboBoxItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control545();
+            __ctrl.Add(@__ctrl1);
+            Telerik.Web.UI.RadComboBoxItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control546();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBox __BuildControlMaxReportSize() {
+            Telerik.Web.UI.RadComboBox @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadComboBox();
+            this.MaxReportSize = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "MaxReportSize";
+            @__ctrl.Skin = "Metro";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(225D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control544(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control557() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("&nbsp;");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Image __BuildControlImage1() {
+            System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Image();
+            this.Image1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Image1";
+            @__ctrl.ImageUrl = "~/images/comment.png";
+            @__ctrl.ImageAlign = System.Web.UI.WebControls.ImageAlign.AbsMiddle;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control558() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("<br /><br /><strong>Use regular expression matching for bad passwords:</strong><br />");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control560() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control561() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control559(System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control560();
+            __ctrl.Add(@__ctrl1);
+            System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control561();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlUseRegExMatchingBadPasswords() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.UseRegExMatchingBadPasswords = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "UseRegExMatchingBadPasswords";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control559(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control562() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("<br /><br /><strong>Sort the navigation tree:</strong><br />");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control564() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control565() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control563(System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control564();
+            __ctrl.Add(@__ctrl1);
+            System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control565();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlSortNavTree() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.SortNavTree = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SortNavTree";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control563(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control566() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("<br /><br /><strong>Allow auditing data to be purged:</strong><br />");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control568() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control569() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control567(System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control568();
+            __ctrl.Add(@__ctrl1);
+            System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control569();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlAllowAuditPurging() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.AllowAuditPurging = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AllowAuditPurging";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control567(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control570() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("<br /><br /><strong>Show an icon for URL fields:</strong><br />");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control572() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control573() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control571(System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control572();
+            __ctrl.Add(@__ctrl1);
+            System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control573();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlShowIconForURLFields() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.ShowIconForURLFields = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ShowIconForURLFields";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control571(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control574() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("<br /><br /><strong>Allow documents to be uploaded:</strong><br />");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control576() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control577() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control575(System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control576();
+            __ctrl.Add(@__ctrl1);
+            System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control577();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlAllowDocuments() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.AllowDocuments = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AllowDocuments";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control575(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control578() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("<br /><br /><strong>Maximum document size:</strong><br />");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control580() {
+            Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "5 MB";
+            @__ctrl.Value = "5";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control581() {
+            Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "10 MB";
+            @__ctrl.Value = "10";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control579(Telerik.Web.UI.RadComboBoxItemCollection __ctrl) {
+            Telerik.Web.UI.RadComboBoxItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control580();
+            __ctrl.Add(@__ctrl1);
+            Telerik.Web.UI.RadComboBoxItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control581();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBox __BuildControlMaxDocumentSize() {
+            Telerik.Web.UI.RadComboBox @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadComboBox();
+            this.MaxDocumentSize = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "MaxDocumentSize";
+            @__ctrl.Skin = "Metro";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(225D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control579(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control589() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("<br /><br /><strong>Allowed document types:</strong><br />");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlAllowedDocumentTypes() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.AllowedDocumentTypes = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AllowedDocumentTypes";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(400D, System.Web.UI.WebControls.UnitType.Pixel);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control590() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("<br /><br /><strong>Disable the guided tour:</strong><br />");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control592() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control593() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control591(System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control592();
+            __ctrl.Add(@__ctrl1);
+            System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control593();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadPageView __BuildControlMobileAccessPage() {
+            Telerik.Web.UI.RadPageView @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadPageView();
+            this.MobileAccessPage = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "MobileAccessPage";
+            System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control600();
+            System.Web.UI.WebControls.RadioButtonList @__ctrl2;
+            @__ctrl2 = this.__BuildControlMobileAccessEnabled();
+            System.Web.UI.LiteralControl @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control604();
+            System.Web.UI.WebControls.RadioButtonList @__ctrl4;
+            @__ctrl4 = this.__BuildControlMobileAccessPermissionsDefault();
+            System.Web.UI.LiteralControl @__ctrl5;
+            @__ctrl5 = this.__BuildControl__control608();
+            Telerik.Web.UI.RadComboBox @__ctrl6;
+            @__ctrl6 = this.__BuildControlMobileAuthenticationMethod();
+            System.Web.UI.LiteralControl @__ctrl7;
+            @__ctrl7 = this.__BuildControl__control629();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(@__ctrl3);
+            @__parser.AddParsedSubObject(@__ctrl4);
+            @__parser.AddParsedSubObject(@__ctrl5);
+            @__parser.AddParsedSubObject(@__ctrl6);
+            @__parser.AddParsedSubObject(@__ctrl7);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control629() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("<br /><br /></div>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control609(Telerik.Web.UI.RadComboBoxItemCollection __ctrl) {
+            Telerik.Web.UI.RadComboBoxItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control610();
+            __ctrl.Add(@__ctrl1);
+            Telerik.Web.UI.RadComboBoxItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control611();
+            __ctrl.Add(@__ctrl2);
+            Telerik.Web.UI.RadComboBoxItem @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control612();
+            __ctrl.Add(@__ctrl3);
+            Telerik.Web.UI.RadComboBoxItem @__ctrl4;
+            @__ctrl4 = this.__BuildControl__control613();
+            __ctrl.Add(@__ctrl4);
+            Telerik.Web.UI.RadComboBoxItem @__ctrl5;
+            @__ctrl5 = this.__BuildControl__control614();
+            __ctrl.Add(@__ctrl5);
+            Telerik.Web.UI.RadComboBoxItem @__ctrl6;
+            @__ctrl6 = this.__BuildControl__control615();
+            __ctrl.Add(@__ctrl6);
+            Telerik.Web.UI.RadComboBoxItem @__ctrl7;
+            @__ctrl7 = this.__BuildControl__control616();
+            __ctrl.Add(@__ctrl7);
+            Telerik.Web.UI.RadComboBoxItem @__ctrl8;
+            @__ctrl8 = this.__BuildControl__control617();
+            __ctrl.Add(@__ctrl8);
+            Telerik.Web.UI.RadComboBoxItem @__ctrl9;
+            @__ctrl9 = this.__BuildControl__control618();
+            __ctrl.Add(@__ctrl9);
+            Telerik.Web.UI.RadComboBoxItem @__ctrl10;
+            @__ctrl10 = this.__BuildControl__control619();
+            __ctrl.Add(@__ctrl10);
+            Telerik.Web.UI.RadComboBoxItem @__ctrl11;
+            @__ctrl11 = this.__BuildControl__control620();
+            __ctrl.Add(@__ctrl11);
+            Telerik.Web.UI.RadComboBoxItem @__ctrl12;
+            @__ctrl12 = this.__BuildControl__control621();
+            __ctrl.Add(@__ctrl12);
+            Telerik.Web.UI.RadComboBoxItem @__ctrl13;
+            @__ctrl13 = this.__BuildControl__control622();
+            __ctrl.Add(@__ctrl13);
+            Telerik.Web.UI.RadComboBoxItem @__ctrl14;
+            @__ctrl14 = this.__BuildControl__control623();
+            __ctrl.Add(@__ctrl14);
+            Telerik.Web.UI.RadComboBoxItem @__ctrl15;
+            @__ctrl15 = this.__BuildControl__control624();
+            __ctrl.Add(@__ctrl15);
+            Telerik.Web.UI.RadComboBoxItem @__ctrl16;
+            @__ctrl16 = this.__BuildControl__control625();
+            __ctrl.Add(@__ctrl16);
+            Telerik.Web.UI.RadComboBoxItem @__ctrl17;
+            @__ctrl17 = this.__BuildControl__control626();
+            __ctrl.Add(@__ctrl17);
+            Telerik.Web.UI.RadComboBoxItem @__ctrl18;
+            @__ctrl18 = this.__BuildControl__control627();
+            __ctrl.Add(@__ctrl18);
+            Telerik.Web.UI.RadComboBoxItem @__ctrl19;
+            @__ctrl19 = this.__BuildControl__control628();
+            __ctrl.Add(@__ctrl19);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBox __BuildControlMobileAuthenticationMethod() {
+            Telerik.Web.UI.RadComboBox @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadComboBox();
+            this.MobileAuthenticationMethod = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "MobileAuthenticationMethod";
+            @__ctrl.Skin = "Metro";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(300D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control609(@__ctrl.Items);
+            return @__ctrl;
+        }
     }
 }

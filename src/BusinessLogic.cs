@@ -1,0 +1,11 @@
+public class BusinessLogicBase
+{
+}
+
+public class BusinessLogic : BusinessLogicBase
+{
+}
+
+public class DbManager
+{
+}
