@@ -1,6 +1,5 @@
+using System;
 using System.Collections.Generic;
-using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -45,6 +44,9 @@ public class OpenTests : IClassFixture<Site>
 
 public class SaveTests : IClassFixture<Site>
 {
+    // An 8 x 8 JPEG image.
+    private const string Jpeg = "/9j/4AAQSkZJRgABAQAAAQABAAD/2wBDAAgGBgcGBQgHBwcJCQgKDBQNDAsLDBkSEw8UHRofHh0aHBwgJC4nICIsIxwcKDcpLDAxNDQ0Hyc5PTgyPC4zNDL/2wBDAQkJCQwLDBgNDRgyIRwhMjIyMjIyMjIyMjIyMjIyMjIyMjIyMjIyMjIyMjIyMjIyMjIyMjIyMjIyMjIyMjIyMjL/wAARCAAIAAgDASIAAhEBAxEB/8QAHwAAAQUBAQEBAQEAAAAAAAAAAAECAwQFBgcICQoL/8QAtRAAAgEDAwIEAwUFBAQAAAF9AQIDAAQRBRIhMUEGE1FhByJxFDKBkaEII0KxwRVS0fAkM2JyggkKFhcYGRolJicoKSo0NTY3ODk6Q0RFRkdISUpTVFVWV1hZWmNkZWZnaGlqc3R1dnd4eXqDhIWGh4iJipKTlJWWl5iZmqKjpKWmp6ipqrKztLW2t7i5usLDxMXGx8jJytLT1NXW19jZ2uHi4+Tl5ufo6erx8vP09fb3+Pn6/8QAHwEAAwEBAQEBAQEBAQAAAAAAAAECAwQFBgcICQoL/8QAtREAAgECBAQDBAcFBAQAAQJ3AAECAxEEBSExBhJBUQdhcRMiMoEIFEKRobHBCSMzUvAVYnLRChYkNOEl8RcYGRomJygpKjU2Nzg5OkNERUZHSElKU1RVVldYWVpjZGVmZ2hpanN0dXZ3eHl6goOEhYaHiImKkpOUlZaXmJmaoqOkpaanqKmqsrO0tba3uLm6wsPExcbHyMnK0tPU1dbX2Nna4uPk5ebn6Onq8vP09fb3+Pn6/9oADAMBAAIRAxEAPwD5/ooooA//2Q==";
+
     private readonly Site site;
 
     public SaveTests(Site site)
@@ -95,12 +97,7 @@ public class SaveTests : IClassFixture<Site>
     {
         string folder = Path.Combine(site.Root, "Images", "SiteSettings");
         string old = (string)Settings("Images").Element("DialogLogoFileName");
-        MemoryStream jpeg = new MemoryStream();
-        using (Bitmap logo = new Bitmap(8, 8))
-        {
-            logo.Save(jpeg, ImageFormat.Jpeg);
-        }
-        IHtmlDocument page = Site.Parse(Save("SaveButton", new Dictionary<string, string>(), "AsyncUpload2", jpeg.ToArray()));
+        IHtmlDocument page = Site.Parse(Save("SaveButton", new Dictionary<string, string>(), "AsyncUpload2", Convert.FromBase64String(Jpeg)));
         string saved = (string)Settings("Images").Element("DialogLogoFileName");
         Assert.Matches(@"^\d+\.png$", saved);
         Assert.True(File.Exists(Path.Combine(folder, saved)));
