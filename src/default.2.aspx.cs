@@ -143,7 +143,10 @@ public partial class admin_systemsettings_default : CommonAdminPageClass
         }
         catch (Exception ex)
         {
-
+            lblPageTitle.Text = ex.Message;
+            lblPageTitle.ForeColor = System.Drawing.Color.Red;
+            SaveButton.Enabled = false;
+            SaveCloseButton.Enabled = false;
         }
     }
 
@@ -154,8 +157,10 @@ public partial class admin_systemsettings_default : CommonAdminPageClass
 
     protected void SaveCloseButton_Click(object sender, EventArgs e)
     {
-        SavaSystemSettings();
-        Response.Redirect("default.aspx");
+        if (SavaSystemSettings())
+        {
+            Response.Redirect("default.aspx");
+        }
     }
 
     private void SetDropDowenListBackColor()
@@ -173,8 +178,9 @@ public partial class admin_systemsettings_default : CommonAdminPageClass
         }
     }
 
-    private void SavaSystemSettings()
+    private bool SavaSystemSettings()
     {
+        bool Saved = false;
         DbMngr = new DbManager();
         try
         {
@@ -283,6 +289,7 @@ public partial class admin_systemsettings_default : CommonAdminPageClass
                     MyDs.WriteXml(SitePath);
                     MyDs.Dispose();
                     HttpRuntime.Cache.Remove("XmlDataObject");
+                    Saved = true;
 
                     btnClientSaveComfirmationNotification.Text = "Succesfully Saved";
                     System.Web.UI.ScriptManager.RegisterStartupScript(this, this.GetType(), "scrPopup", "ShowSaveConfirmationNotification();", true);
@@ -292,9 +299,12 @@ public partial class admin_systemsettings_default : CommonAdminPageClass
         }
         catch (Exception ex)
         {
+            lblPageTitle.Text = ex.Message;
+            lblPageTitle.ForeColor = System.Drawing.Color.Red;
         }
 
         SetDropDowenListBackColor();
+        return Saved;
     }
 
     private void ModifyFileUpload(FileUpload objFileUpload, string strServerFileName, string strDBFieldName)

@@ -40,6 +40,25 @@ public class OpenTests : IClassFixture<Site>
         Assert.True(page.GetElementById("FailedLoginAttemptsAlert_0").HasAttribute("checked"));
         Assert.Equal("7", ((IHtmlSelectElement)page.GetElementById("CheckForNewUpdates")).Value);
     }
+
+    [Fact]
+    public void UnreadableSettingShowsTheErrorAndBlocksSaving()
+    {
+        string file = Path.Combine(site.Root, "SystemSettings", "SystemSettings.xml");
+        string settings = File.ReadAllText(file);
+        File.WriteAllText(file, settings.Replace("<AllowHDP>True</AllowHDP>", "<AllowHDP>yes</AllowHDP>"));
+        try
+        {
+            IHtmlDocument page = site.Get();
+            Assert.Equal("color:Red;", page.GetElementById("lblPageTitle").GetAttribute("style"));
+            Assert.True(page.GetElementById("SaveButton").HasAttribute("disabled"));
+            Assert.True(page.GetElementById("SaveCloseButton").HasAttribute("disabled"));
+        }
+        finally
+        {
+            File.WriteAllText(file, settings);
+        }
+    }
 }
 
 public class SaveTests : IClassFixture<Site>
