@@ -314,31 +314,41 @@ public partial class admin_systemsettings_default : CommonAdminPageClass
             string strSavePath;
             if (Directory.Exists(Server.MapPath("~/Images/SiteSettings")))
             {
+                long FileId, LastId;
+                do
+                {
+                    LastId = Interlocked.Read(ref LastFileId);
+                    FileId = Math.Max(DateTime.Now.Ticks, LastId + 1);
+                }
+                while (Interlocked.CompareExchange(ref LastFileId, FileId, LastId) != LastId);
+                strSavePath = Path.Combine(Path.GetTempPath(), FileId + Path.GetExtension(objFileUpload.FileName));
+                objFileUpload.SaveAs(strSavePath);
+
+                string FileName = Path.GetFileNameWithoutExtension(strSavePath);
+                string PNGPath = Path.Combine(Server.MapPath("~/Images/SiteSettings"), FileName + ".png");
+                if (!string.Equals(strSavePath, PNGPath, StringComparison.OrdinalIgnoreCase))
+                {
+                    try
+                    {
+                        using (System.Drawing.Bitmap bm = new System.Drawing.Bitmap(strSavePath))
+                        {
+                            bm.Save(PNGPath, System.Drawing.Imaging.ImageFormat.Png);
+                        }
+                    }
+                    finally
+                    {
+                        if (File.Exists(strSavePath))
+                        {
+                            File.Delete(strSavePath);
+                        }
+                    }
+                }
+
                 if (strServerFileName != string.Empty && strServerFileName.IndexOfAny(Path.GetInvalidFileNameChars()) < 0)
                 {
                     if (File.Exists(Server.MapPath("~/Images/SiteSettings") + "\\" + strServerFileName))
                     {
                         File.Delete(Server.MapPath("~/Images/SiteSettings") + "\\" + strServerFileName);
-                    }
-                }
-
-                long FileId = Math.Max(DateTime.Now.Ticks, Interlocked.Increment(ref LastFileId));
-                Interlocked.Exchange(ref LastFileId, FileId);
-                strServerFileName = FileId + Path.GetExtension(objFileUpload.FileName);
-                strSavePath = Path.Combine(Server.MapPath("~/Images/SiteSettings"), strServerFileName);
-                objFileUpload.SaveAs(strSavePath);
-
-                string FileName = Path.GetFileNameWithoutExtension(strServerFileName);
-                string PNGPath = Path.Combine(Server.MapPath("~/Images/SiteSettings"), FileName + ".png");
-                if (!string.Equals(strSavePath, PNGPath, StringComparison.OrdinalIgnoreCase))
-                {
-                    using (System.Drawing.Bitmap bm = new System.Drawing.Bitmap(strSavePath))
-                    {
-                        bm.Save(PNGPath, System.Drawing.Imaging.ImageFormat.Png);
-                    }
-                    if (File.Exists(strSavePath))
-                    {
-                        File.Delete(strSavePath);
                     }
                 }
 

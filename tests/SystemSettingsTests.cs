@@ -126,6 +126,20 @@ public class SaveTests : IClassFixture<Site>
     }
 
     [Fact]
+    public void UploadThatIsNoImageFailsVisiblyAndKeepsTheOldLogo()
+    {
+        string folder = Path.Combine(site.Root, "Images", "SiteSettings");
+        string[] files = Directory.GetFiles(folder);
+        XElement images = Settings("Images");
+        HttpResponseMessage response = Save("SaveCloseButton", new Dictionary<string, string> { { "txtCopyrightText", "Not saved" } }, "AsyncUpload1", Encoding.UTF8.GetBytes("not an image"));
+        Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+        Assert.Equal("color:Red;", Site.Parse(response).GetElementById("lblPageTitle").GetAttribute("style"));
+        Assert.Equal(files, Directory.GetFiles(folder));
+        Assert.Equal(images.ToString(), Settings("Images").ToString());
+        Assert.NotEqual("Not saved", (string)Settings("General").Element("CopyrightText"));
+    }
+
+    [Fact]
     public void SaveWithNoFileChosenKeepsTheLogos()
     {
         XElement before = Settings("Images");
