@@ -326,21 +326,18 @@ public partial class admin_systemsettings_default : CommonAdminPageClass
 
                 string FileName = Path.GetFileNameWithoutExtension(strSavePath);
                 string PNGPath = Path.Combine(Server.MapPath("~/Images/SiteSettings"), FileName + ".png");
-                if (!string.Equals(strSavePath, PNGPath, StringComparison.OrdinalIgnoreCase))
+                try
                 {
-                    try
+                    using (System.Drawing.Bitmap bm = new System.Drawing.Bitmap(strSavePath))
                     {
-                        using (System.Drawing.Bitmap bm = new System.Drawing.Bitmap(strSavePath))
-                        {
-                            bm.Save(PNGPath, System.Drawing.Imaging.ImageFormat.Png);
-                        }
+                        bm.Save(PNGPath, System.Drawing.Imaging.ImageFormat.Png);
                     }
-                    finally
+                }
+                finally
+                {
+                    if (File.Exists(strSavePath))
                     {
-                        if (File.Exists(strSavePath))
-                        {
-                            File.Delete(strSavePath);
-                        }
+                        File.Delete(strSavePath);
                     }
                 }
 
