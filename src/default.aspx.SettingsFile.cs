@@ -28,31 +28,31 @@ public partial class admin_systemsettings_default : CommonAdminPageClass
             {
                 DataSet XmlData = new DataSet();
                 XmlData.ReadXml(SitePath);
-                if (XmlData != null && (Convert.ToInt32(XmlData.Tables.Count) > 0))
+                if (XmlData != null && XmlData.Tables.Count > 0)
                 {
                     lblPageTitle.Text = "Update System Setting";
                     lblPageTitle.ForeColor = System.Drawing.Color.Black;
                     HiddenTitleLogoFileName.Text = Convert.ToString(XmlData.Tables["Images"].Rows[0]["TitleLogoFileName"]);
-                    bool FileExists = File.Exists(Request.PhysicalApplicationPath + "Images\\SiteSettings\\" + Convert.ToString(HiddenTitleLogoFileName.Text));
-                    if ((HiddenTitleLogoFileName.Text != string.Empty & FileExists == true))
+                    bool FileExists = File.Exists(Request.PhysicalApplicationPath + "Images\\SiteSettings\\" + HiddenTitleLogoFileName.Text);
+                    if (HiddenTitleLogoFileName.Text != string.Empty && FileExists)
                     {
-                        TitleLogoImageControl.ImageUrl = "..\\..\\..\\Images\\SiteSettings\\" + Convert.ToString(HiddenTitleLogoFileName.Text).Substring(0, Convert.ToString(HiddenTitleLogoFileName.Text).Length - 4) + ".png?v=" + System.Guid.NewGuid().ToString();
+                        TitleLogoImageControl.ImageUrl = "..\\..\\..\\Images\\SiteSettings\\" + HiddenTitleLogoFileName.Text.Substring(0, HiddenTitleLogoFileName.Text.Length - 4) + ".png?v=" + System.Guid.NewGuid().ToString();
                         UpdatePanel1.Update();
                     }
 
                     HiddenDialogLogoFileName.Text = Convert.ToString(XmlData.Tables["Images"].Rows[0]["DialogLogoFileName"]);
-                    FileExists = File.Exists(Request.PhysicalApplicationPath + "Images\\SiteSettings\\" + Convert.ToString(HiddenDialogLogoFileName.Text));
-                    if ((HiddenDialogLogoFileName.Text != string.Empty & FileExists == true))
+                    FileExists = File.Exists(Request.PhysicalApplicationPath + "Images\\SiteSettings\\" + HiddenDialogLogoFileName.Text);
+                    if (HiddenDialogLogoFileName.Text != string.Empty && FileExists)
                     {
-                        DialogLogo.Src = "..\\..\\..\\Images\\SiteSettings\\" + Convert.ToString(HiddenDialogLogoFileName.Text).Substring(0, Convert.ToString(HiddenDialogLogoFileName.Text).Length - 4) + ".png?v=" + System.Guid.NewGuid().ToString();
+                        DialogLogo.Src = "..\\..\\..\\Images\\SiteSettings\\" + HiddenDialogLogoFileName.Text.Substring(0, HiddenDialogLogoFileName.Text.Length - 4) + ".png?v=" + System.Guid.NewGuid().ToString();
                         UpdatePanel2.Update();
                     }
 
                     HiddenMobileLogoFileName.Text = Convert.ToString(XmlData.Tables["Images"].Rows[0]["MobileLogoFileName"]);
-                    FileExists = File.Exists(Request.PhysicalApplicationPath + "Images\\SiteSettings\\" + Convert.ToString(HiddenMobileLogoFileName.Text));
-                    if ((HiddenMobileLogoFileName.Text != string.Empty & FileExists == true))
+                    FileExists = File.Exists(Request.PhysicalApplicationPath + "Images\\SiteSettings\\" + HiddenMobileLogoFileName.Text);
+                    if (HiddenMobileLogoFileName.Text != string.Empty && FileExists)
                     {
-                        MobileLogo.Src = "..\\..\\..\\Images\\SiteSettings\\" + Convert.ToString(HiddenMobileLogoFileName.Text).Substring(0, Convert.ToString(HiddenMobileLogoFileName.Text).Length - 4) + ".png?v=" + System.Guid.NewGuid().ToString();
+                        MobileLogo.Src = "..\\..\\..\\Images\\SiteSettings\\" + HiddenMobileLogoFileName.Text.Substring(0, HiddenMobileLogoFileName.Text.Length - 4) + ".png?v=" + System.Guid.NewGuid().ToString();
                         UpdatePanel3.Update();
                     }
 
@@ -190,7 +190,7 @@ public partial class admin_systemsettings_default : CommonAdminPageClass
                 string SitePath = MapPath(FilePath);
                 var MyDs = new DataSet();
                 MyDs.ReadXml(SitePath);
-                if ((MyDs != null & Convert.ToInt32(MyDs.Tables.Count) > 0))
+                if (MyDs != null && MyDs.Tables.Count > 0)
                 {
                     ModifyFileUpload(AsyncUpload1, HiddenTitleLogoFileName.Text, "TitleLogoFileName");
                     ModifyFileUpload(AsyncUpload2, HiddenDialogLogoFileName.Text, "DialogLogoFileName");

@@ -28,7 +28,6 @@ public partial class admin_systemsettings_default : CommonAdminPageClass
     public static string PerformAction(string action)
     {
         StringBuilder response = new StringBuilder();
-        List<string> properties = new List<string>();
 
         // Authentication is checked before the administrator role, so a signed-out caller is sent
         // to logout rather than told access is denied.
@@ -42,7 +41,6 @@ public partial class admin_systemsettings_default : CommonAdminPageClass
         }
         else
         {
-            admin_systemsettings_default pg = new admin_systemsettings_default();
             SystemSettingsInfo SS = SystemSettingsUtility.GetSystemSettingsInfo();
 
             // Any action other than "RefreshIcons" falls through with nothing appended, so an
