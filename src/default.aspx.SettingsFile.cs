@@ -152,18 +152,18 @@ public partial class admin_systemsettings_default : CommonAdminPageClass
 
     protected void SaveButton_Click(object sender, EventArgs e)
     {
-        SavaSystemSettings();
+        SaveSystemSettings();
     }
 
     protected void SaveCloseButton_Click(object sender, EventArgs e)
     {
-        if (SavaSystemSettings())
+        if (SaveSystemSettings())
         {
             Response.Redirect("default.aspx");
         }
     }
 
-    private void SetDropDowenListBackColor()
+    private void SetDropDownListBackColor()
     {
         foreach (ListItem li in ddlPortfolio.Items)
         {
@@ -178,7 +178,7 @@ public partial class admin_systemsettings_default : CommonAdminPageClass
         }
     }
 
-    private bool SavaSystemSettings()
+    private bool SaveSystemSettings()
     {
         bool Saved = false;
         DbMngr = new DbManager();
@@ -303,7 +303,7 @@ public partial class admin_systemsettings_default : CommonAdminPageClass
             lblPageTitle.ForeColor = System.Drawing.Color.Red;
         }
 
-        SetDropDowenListBackColor();
+        SetDropDownListBackColor();
         return Saved;
     }
 

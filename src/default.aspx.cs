@@ -21,7 +21,7 @@ public partial class admin_systemsettings_default : CommonAdminPageClass
             ReadEnterAlertSettings();
             LoadData();
         }
-        SetDropDowenListBackColor();
+        SetDropDownListBackColor();
     }
 
     [System.Web.Services.WebMethod(EnableSession = true)]
