@@ -3,7 +3,6 @@ using System;
 using System.Web.UI;
 using System.Data.SqlClient;
 using System.Web.Security;
-using System.Collections.Generic;
 
 public partial class admin_systemsettings_default : CommonAdminPageClass
 {
